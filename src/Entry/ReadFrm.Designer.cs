@@ -31,6 +31,7 @@ namespace Meltara.Mobile.UI.Entry
             this.miExit = new System.Windows.Forms.MenuItem();
             this.lvCollectionList = new System.Windows.Forms.ListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader7 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
@@ -73,6 +74,7 @@ namespace Meltara.Mobile.UI.Entry
             // lvCollectionList
             // 
             this.lvCollectionList.Columns.Add(this.columnHeader1);
+            this.lvCollectionList.Columns.Add(this.columnHeader7);
             this.lvCollectionList.Columns.Add(this.columnHeader4);
             this.lvCollectionList.Columns.Add(this.columnHeader2);
             this.lvCollectionList.Columns.Add(this.columnHeader5);
@@ -91,6 +93,11 @@ namespace Meltara.Mobile.UI.Entry
             // 
             this.columnHeader1.Text = "Adet";
             this.columnHeader1.Width = 37;
+            // 
+            // columnHeader7
+            // 
+            this.columnHeader7.Text = "Fatura No";
+            this.columnHeader7.Width = 80;
             // 
             // columnHeader4
             // 
@@ -296,6 +303,7 @@ namespace Meltara.Mobile.UI.Entry
         private System.Windows.Forms.MenuItem miExit;
         private System.Windows.Forms.ColumnHeader columnHeader4;
         private System.Windows.Forms.ColumnHeader columnHeader6;
+        private System.Windows.Forms.ColumnHeader columnHeader7;
         private System.Windows.Forms.ColumnHeader columnHeader9;
         private System.Windows.Forms.Label lblStockCode;
         private System.Windows.Forms.Label lblCountry;

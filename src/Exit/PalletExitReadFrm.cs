@@ -70,6 +70,12 @@ namespace Meltara.Mobile.UI.Exit
             this.lblPalletBarcode.Text = this._palletBarcode;
             this.FillInvoiceNoCombobox();
             this.lvCollectionList.Items.Clear();                         
+            foreach (var d in this._warehouseWorkOrder.Details)
+            {
+                var item = new ListViewItem(new[] { d.PieceStatus, d.ProductCode, d.ProductName, d.ProductBarcode, d.Status, d.ProductCountry });
+                item.Tag = d.Id;
+                this.lvCollectionList.Items.Insert(0, item);
+            }
         }
 
         private void teProductBarcode_KeyUp(object sender, KeyEventArgs e)

@@ -1040,4 +1040,183 @@ namespace Meltara.Mobile.UI.MobileWs {
             return ((UpdatePalletResultDto)(results[0]));
         }
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class WarehouseWithIndexDto {
+        public string Id { get; set; }
+        public string Name { get; set; }
+        public int Index { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WarehouseWorkOrderWithIndexDto))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WarehouseWorkOrderWithCollectionListDto))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class WarehouseWorkOrderDto {
+        public string Id { get; set; }
+        public string WorkOrderNo { get; set; }
+        public string InvoiceNo { get; set; }
+        public string CustomerName { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class WarehouseWorkOrderWithIndexDto : WarehouseWorkOrderDto {
+        public int Index { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class WarehouseWorkOrderWithCollectionListDto : WarehouseWorkOrderDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+        public string TotalPieceStatus { get; set; }
+        public WarehouseWorkOrderDetailDto[] CollectionList { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class WarehouseWorkOrderDetailDto {
+        public string Id { get; set; }
+        public string PieceStatus { get; set; }
+        public string InvoiceNumber { get; set; }
+        public string ProductCode { get; set; }
+        public string ProductName { get; set; }
+        public string ProductBarcode { get; set; }
+        public string Status { get; set; }
+        public string ProductCountry { get; set; }
+        public string OrderCustomerName { get; set; }
+        public string ShelfAddress { get; set; }
+        public int ReadedPiece { get; set; }
+        public int DifferencePiece { get; set; }
+        public int IndexNo { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class WarehouseWorkOrderWithWarehouseWorkOrderDetailDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+        public WarehouseWorkOrderDetailDto[] Details { get; set; }
+        public ComboboxItem[] InvoiceNumbers { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ComboboxItem {
+        public string Text { get; set; }
+        public string Value { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class TakeWarehouseWorkOrderResult {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CheckStockResultDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CheckStockWithWarehouseIdResultDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CompleteResultDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SelectProductResultDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+        public string Id { get; set; }
+        public string BarcodeId { get; set; }
+        public string Code { get; set; }
+        public string Name { get; set; }
+        public string Origin { get; set; }
+        public double NetWeight { get; set; }
+        public string ProductStockInfo { get; set; }
+        public string OrderCustomerInfo { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SelectShelfResultDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+        public string Id { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SelectWarehouseResultDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+        public string Id { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SelectPalletResultDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+        public string Id { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class LoginResultDto {
+        public bool Success { get; set; }
+        public string Message { get; set; }
+        public string Id { get; set; }
+        public string UserName { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SelectStockCountingResultDto {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CreateStockCountingDetailResultDto {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SearchStockCountingResultDto {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SearchStockResultDto {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class SearchCountryDto {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class UpdateProductResultDto {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class UpdatePalletResultDto {
+    }
 }
