@@ -81,7 +81,7 @@ namespace Meltara.Mobile.StandIn
                 if (!_serializers.TryGetValue(method, out serializer))
                     _serializers[method] = serializer = new XmlSerializer(method.ReturnType, new XmlRootAttribute(name + "Result") { Namespace = Tempuri });
                 var text = new StringWriter();
-                using (var writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                using (var writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true, NewLineHandling = NewLineHandling.Entitize }))
                     serializer.Serialize(writer, result);
                 body = "<" + name + "Response xmlns=\"" + Tempuri + "\">" + text + "</" + name + "Response>";
                 context.Response.StatusCode = 200;
