@@ -26,7 +26,7 @@ namespace Meltara.Mobile.UI.Exit
         private Label label4;
         private Label label8;
         private Label label1;
-        private List<WarehouseWorkOrderWithIndexDto> warehouseWorkOrders;
+        private List<WarehouseWorkOrderWithIndexDto> _warehouseWorkOrders;
         private System.ComponentModel.IContainer components = null;
 
         public ExitListFrm()
@@ -136,11 +136,6 @@ namespace Meltara.Mobile.UI.Exit
 			base.Activated += new System.EventHandler(this.ExitListFrm_Activated);
 			base.ResumeLayout(false);
 		}
-        public List<WarehouseWorkOrderWithIndexDto> _warehouseWorkOrders
-        {
-            get { return warehouseWorkOrders; }
-            set { warehouseWorkOrders = value; }
-        }
         private void ExitListFrm_Load(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;

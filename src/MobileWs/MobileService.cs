@@ -1050,8 +1050,6 @@ namespace Meltara.Mobile.UI.MobileWs {
     }
     
     /// <remarks/>
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WarehouseWorkOrderWithIndexDto))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WarehouseWorkOrderWithCollectionListDto))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class WarehouseWorkOrderDto {
         public string Id { get; set; }
