@@ -93,6 +93,7 @@ namespace Meltara.Mobile.UI.Entry
 			this.btnSelectWithRowNumber.Size = new System.Drawing.Size(47, 20);
 			this.btnSelectWithRowNumber.TabIndex = 24;
 			this.btnSelectWithRowNumber.Text = "Enter";
+			this.btnSelectWithRowNumber.Click += new System.EventHandler(this.btnSelectWithRowNumber_Click);
 			this.label5.Font = new System.Drawing.Font("Tahoma", 20f, System.Drawing.FontStyle.Regular);
 			this.label5.ForeColor = System.Drawing.Color.FromArgb(0, 128, 255);
 			this.label5.Location = new System.Drawing.Point(13, 0);
@@ -174,9 +175,11 @@ namespace Meltara.Mobile.UI.Entry
         {
             if (e.KeyCode == Keys.Enter && !string.IsNullOrEmpty(teSelect.Text))
             {
-                // Looks up by the Index value shown in the first column, not the list position.
-                var selected =
-                    _warehouseWorkOrders.Where(x => x.Index == Convert.ToInt32(teSelect.Text)).FirstOrDefault();
+                // Looks up by the Index value shown in the first column, not the list position. A
+                // text that is no whole number finds nothing.
+                int index;
+                var selected = int.TryParse(teSelect.Text, out index)
+                    ? _warehouseWorkOrders.Where(x => x.Index == index).FirstOrDefault() : null;
                 if (selected == null)
                 {
                     // Clearing the box lets the user type a new number straight away.
@@ -193,6 +196,10 @@ namespace Meltara.Mobile.UI.Entry
                     FillWorkOrders();
                 }
             }
+        }
+        private void btnSelectWithRowNumber_Click(object sender, EventArgs e)
+        {
+            this.teSelect_KeyUp(sender, new KeyEventArgs(Keys.Enter));
         }
         /// <summary>
         /// Runs on load and again after each read, so the list is cleared before refilling. Rows

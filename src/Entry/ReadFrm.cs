@@ -103,6 +103,9 @@ namespace Meltara.Mobile.UI.Entry
                         using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
                         {
                             var f = new System.Media.SoundPlayer(ms);
+                            // Play reads the stream on its own thread, after it is closed; Load
+                            // reads it now.
+                            f.Load();
                             f.Play();
                         }
                         teProductBarcode.Text = string.Empty;
@@ -128,10 +131,11 @@ namespace Meltara.Mobile.UI.Entry
                     }
                     else
                     {
-                        teProductBarcode.Text = string.Empty;
+                        teShelfBarcode.Text = string.Empty;
                         using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
                         {
                             var f = new System.Media.SoundPlayer(ms);
+                            f.Load();
                             f.Play();
                         }
                         MessageBox.Show("Ürün,Raf Bulunamadı.");
@@ -144,6 +148,20 @@ namespace Meltara.Mobile.UI.Entry
         {
             if (e.KeyCode == Keys.Enter && !string.IsNullOrEmpty(tePiece.Text))
             {
+                // The comma gets through the key filter, but only a whole number is booked.
+                int piece;
+                if (!int.TryParse(tePiece.Text, out piece))
+                {
+                    tePiece.Text = string.Empty;
+                    using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
+                    {
+                        var f = new System.Media.SoundPlayer(ms);
+                        f.Load();
+                        f.Play();
+                    }
+                    MessageBox.Show("Adet Hatalı.");
+                    return;
+                }
                 // The "Çıkar" box sets the direction: checked takes goods out, unchecked books
                 // them in.
                 if (ceExit.Checked)
@@ -187,6 +205,7 @@ namespace Meltara.Mobile.UI.Entry
                     using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
                     {
                         var f = new System.Media.SoundPlayer(ms);
+                        f.Load();
                         f.Play();
                     }
                     MessageBox.Show(_warehouseWorkOrder.Message);
@@ -213,6 +232,7 @@ namespace Meltara.Mobile.UI.Entry
                     using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
                     {
                         var f = new System.Media.SoundPlayer(ms);
+                        f.Load();
                         f.Play();
                     }
                     MessageBox.Show(_warehouseWorkOrder.Message);

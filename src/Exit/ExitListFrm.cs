@@ -171,8 +171,9 @@ namespace Meltara.Mobile.UI.Exit
         {
             if (e.KeyCode == Keys.Enter && !string.IsNullOrEmpty(teSelect.Text))
             {
-                var selected =
-                    _warehouseWorkOrders.Where(x => x.Index == Convert.ToInt32(teSelect.Text)).FirstOrDefault();
+                int index;
+                var selected = int.TryParse(teSelect.Text, out index)
+                    ? _warehouseWorkOrders.Where(x => x.Index == index).FirstOrDefault() : null;
                 if (selected == null)
                 {
                     this.teSelect.Text = string.Empty;

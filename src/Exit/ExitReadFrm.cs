@@ -269,8 +269,8 @@ namespace Meltara.Mobile.UI.Exit
         public WarehouseWorkOrderWithCollectionListDto _warehouseWorkOrder { get; set; }
         public WarehouseWorkOrderWithCollectionListDto _selectedWarehouseWorkOrder { get; set; }
         private IContainer components = null;
-        public static int NumberOfSkip { get; set; }
-        public static double CountOfWorkOrderDetails { get; set; }
+        public int NumberOfSkip { get; set; }
+        public double CountOfWorkOrderDetails { get; set; }
 
         #endregion
 
@@ -356,10 +356,9 @@ namespace Meltara.Mobile.UI.Exit
                 {
                     if (NumberOfSkip == 0)
                     {
-                        // Static, so the page count is kept across instances of this form. It is
-                        // computed only while NumberOfSkip is 0, and NumberOfSkip never returns to
-                        // 0 after that. For example, 12 lines / 5 = 2.4, which rounds up to 3
-                        // pages.
+                        // Each form counts its own order's pages. The count is computed only while
+                        // NumberOfSkip is 0, and NumberOfSkip never returns to 0 after that. For
+                        // example, 12 lines / 5 = 2.4, which rounds up to 3 pages.
                         CountOfWorkOrderDetails = _warehouseWorkOrder.CollectionList.Count() / 5.00;
                         NumberOfSkip = 1;
                     }
@@ -421,7 +420,7 @@ namespace Meltara.Mobile.UI.Exit
                 }
                 else
                 {
-                    teProductBarcode.Text = string.Empty;
+                    teShelfBarcode.Text = string.Empty;
                     MessageBox.Show("Ürün,Raf Bulunamadı.");
                 }
             }
@@ -432,7 +431,13 @@ namespace Meltara.Mobile.UI.Exit
         {
             if (e.KeyCode != Keys.Enter || string.IsNullOrEmpty(tePiece.Text)) return;
             // The quantity may equal DifferencePiece but not exceed it.
-            if (this._selectedWarehouseWorkOrder.CollectionList[0].DifferencePiece < Convert.ToInt32(tePiece.Text))
+            int piece;
+            if (!int.TryParse(tePiece.Text, out piece))
+            {
+                tePiece.Text = string.Empty;
+                MessageBox.Show("Adet Hatalı.");
+            }
+            else if (this._selectedWarehouseWorkOrder.CollectionList[0].DifferencePiece < piece)
             {
                 tePiece.Text = string.Empty;
                 MessageBox.Show("Adet Aşıldı.");
@@ -452,10 +457,18 @@ namespace Meltara.Mobile.UI.Exit
         }
         private void Read()
         {
+            // The shelf scan books the quantity box, which must hold a whole number.
+            int piece;
+            if (!int.TryParse(tePiece.Text, out piece))
+            {
+                tePiece.Text = string.Empty;
+                MessageBox.Show("Adet Hatalı.");
+                return;
+            }
             Cursor.Current = Cursors.WaitCursor;
             using (WebServiceHelper webServiceHelper = new WebServiceHelper())
             {
-                this._warehouseWorkOrder = webServiceHelper.GetWebService().Read(StaticVariables.LoginUserId, _warehouseWorkOrderId, teProductBarcode.Text, teShelfBarcode.Text.ToUpper(), Convert.ToInt32(tePiece.Text));
+                this._warehouseWorkOrder = webServiceHelper.GetWebService().Read(StaticVariables.LoginUserId, _warehouseWorkOrderId, teProductBarcode.Text, teShelfBarcode.Text.ToUpper(), piece);
                 // The inputs are cleared before Success is checked, so a failed call also empties
                 // all three fields.
                 ClearInputs();
@@ -474,10 +487,18 @@ namespace Meltara.Mobile.UI.Exit
         }
         private void Remove()
         {
+            // The shelf scan books the quantity box, which must hold a whole number.
+            int piece;
+            if (!int.TryParse(tePiece.Text, out piece))
+            {
+                tePiece.Text = string.Empty;
+                MessageBox.Show("Adet Hatalı.");
+                return;
+            }
             Cursor.Current = Cursors.WaitCursor;
             using (WebServiceHelper webServiceHelper = new WebServiceHelper())
             {
-                this._warehouseWorkOrder = webServiceHelper.GetWebService().Remove(StaticVariables.LoginUserId, _warehouseWorkOrderId, teProductBarcode.Text, teShelfBarcode.Text.ToUpper(), Convert.ToInt32(tePiece.Text));
+                this._warehouseWorkOrder = webServiceHelper.GetWebService().Remove(StaticVariables.LoginUserId, _warehouseWorkOrderId, teProductBarcode.Text, teShelfBarcode.Text.ToUpper(), piece);
                 ClearInputs();
                 if (!_warehouseWorkOrder.Success)
                 {

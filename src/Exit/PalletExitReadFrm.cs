@@ -111,6 +111,14 @@ namespace Meltara.Mobile.UI.Exit
            
             if (e.KeyCode != Keys.Enter || (string.IsNullOrEmpty(this.tePiece.Text)))
                 return;                        
+            // The comma gets through the key filter, but only a whole number is booked.
+            int piece;
+            if (!int.TryParse(this.tePiece.Text, out piece))
+            {
+                this.tePiece.Text = string.Empty;
+                MessageBox.Show("Adet Hatalı.");
+                return;
+            }
 
             // When the Çıkar box is checked, the entered quantity comes off the pallet; otherwise
             // it is added.
@@ -119,7 +127,7 @@ namespace Meltara.Mobile.UI.Exit
                 // Removal is capped by the quantity already read for this barcode, summed over all
                 // detail rows. For example, rows with 3 and 4 read allow removing up to 7.
                 var pieceTotal = this._warehouseWorkOrder.Details.Where(x => x.ProductBarcode == this.teProductBarcode.Text).Sum(x => x.ReadedPiece);
-                if (Convert.ToInt32(this.tePiece.Text) > pieceTotal)
+                if (piece > pieceTotal)
                 {
                     this.tePiece.Text = string.Empty;
                     MessageBox.Show("Adet Aşıldı.");
@@ -133,7 +141,7 @@ namespace Meltara.Mobile.UI.Exit
                 // Adding is capped by the open quantity for this barcode, summed over all detail
                 // rows, so one scan can span several rows.
                 var pieceTotal = this._warehouseWorkOrder.Details.Where(x => x.ProductBarcode == this.teProductBarcode.Text).Sum(x => x.DifferencePiece);
-                if (Convert.ToInt32(this.tePiece.Text) > pieceTotal)
+                if (piece > pieceTotal)
                 {
                     MessageBox.Show("Adet Aşıldı.");
                     this.ClearInputs();

@@ -91,6 +91,7 @@ namespace Meltara.Mobile.UI.Main
 			this.btnEnter.Size = new System.Drawing.Size(47, 20);
 			this.btnEnter.TabIndex = 29;
 			this.btnEnter.Text = "Enter";
+			this.btnEnter.Click += new System.EventHandler(this.btnEnter_Click);
 			this.teSelect.Location = new System.Drawing.Point(103, 58);
 			this.teSelect.Name = "teSelect";
 			this.teSelect.Size = new System.Drawing.Size(47, 21);
@@ -167,11 +168,12 @@ namespace Meltara.Mobile.UI.Main
         private void teSelect_KeyUp(object sender, KeyEventArgs e)
         {
             // Matches the typed number against Index, not the list position. A number with no
-            // match does nothing and leaves the text in place.
+            // match, or a text that is no whole number, does nothing and leaves the text in place.
             if (e.KeyCode == Keys.Enter && !string.IsNullOrEmpty(teSelect.Text))
             {
-                var selected =
-                    _warehouses.FirstOrDefault(x => x.Index == Convert.ToInt32(teSelect.Text));
+                int index;
+                var selected = int.TryParse(teSelect.Text, out index)
+                    ? _warehouses.FirstOrDefault(x => x.Index == index) : null;
 
                 if (selected != null)
                 {
@@ -188,6 +190,10 @@ namespace Meltara.Mobile.UI.Main
                     this.teSelect.Focus();
                 }
             }
+        }
+        private void btnEnter_Click(object sender, EventArgs e)
+        {
+            this.teSelect_KeyUp(sender, new KeyEventArgs(Keys.Enter));
         }
         /// <summary>
         /// Sorting by Index descending and then inserting each row at the top leaves the list

@@ -99,6 +99,12 @@ namespace Meltara.Mobile.UI.Transfer
                 {
                     return;
                 }
+                if (_selectProduct == null)
+                {
+                    MessageBox.Show("Ürün Seçiniz.");
+                    teShelfBarcode.Text = string.Empty;
+                    return;
+                }
                 using (WebServiceHelper helper = new WebServiceHelper())
                 {
                     // Relies on _selectProduct from a successful product scan. This shelf barcode
@@ -131,11 +137,18 @@ namespace Meltara.Mobile.UI.Transfer
                 {
                     return;
                 }
+                int piece;
+                if (_selectShelf == null || !int.TryParse(tePiece.Text, out piece))
+                {
+                    MessageBox.Show(_selectShelf == null ? "Raf Seçiniz." : "Adet Hatalı.");
+                    tePiece.Text = string.Empty;
+                    return;
+                }
                 using (WebServiceHelper helper = new WebServiceHelper())
                 {
                     // Needs both the product and the source shelf confirmed first. The quantity is
                     // checked against that shelf's stock for this product.
-                    CheckStockResultDto csr = helper.GetWebService().CheckStock(StaticVariables.LoginUserId, _selectProduct.Id, _selectProduct.BarcodeId, _selectShelf.Id, Convert.ToInt32(tePiece.Text));
+                    CheckStockResultDto csr = helper.GetWebService().CheckStock(StaticVariables.LoginUserId, _selectProduct.Id, _selectProduct.BarcodeId, _selectShelf.Id, piece);
                     if (csr.Success)
                     {
                         teTargetShelfBarcode.Focus();
@@ -157,6 +170,12 @@ namespace Meltara.Mobile.UI.Transfer
                 {
                     return;
                 }
+                int piece;
+                if (_selectShelf == null || !int.TryParse(tePiece.Text, out piece))
+                {
+                    MessageBox.Show(_selectShelf == null ? "Raf Seçiniz." : "Adet Hatalı.");
+                    return;
+                }
                 using (WebServiceHelper helper = new WebServiceHelper())
                 {
                     // The quantity is read again from the field rather than reused from the stock
@@ -168,7 +187,7 @@ namespace Meltara.Mobile.UI.Transfer
                         _selectProduct.BarcodeId,
                         _selectShelf.Id,
                         teTargetShelfBarcode.Text,
-                        Convert.ToInt32(tePiece.Text));
+                        piece);
                     // The service message is shown for both success and failure.
                     MessageBox.Show(cr.Message);
                     if (cr.Success)

@@ -50,6 +50,12 @@ namespace Meltara.Mobile.UI.WarehouseBetweenTransfer
         {
             if (e.KeyCode == Keys.Enter && teShelfBarcode.Text != "")
             {
+                if (_selectProduct == null || _selectWarehouse == null)
+                {
+                    MessageBox.Show(_selectProduct == null ? "Ürün Seçiniz." : "Depo Seçiniz.");
+                    teShelfBarcode.Text = string.Empty;
+                    return;
+                }
                 using (var svcHelper = new WebServiceHelper())
                 {
                     var result = svcHelper.GetWebService().SelectShelfWithProduct(StaticVariables.LoginUserId, _selectWarehouse.Id, _selectProduct.Id, _selectProduct.BarcodeId, teShelfBarcode.Text.ToUpper());
@@ -76,9 +82,16 @@ namespace Meltara.Mobile.UI.WarehouseBetweenTransfer
         {
             if (e.KeyCode == Keys.Enter && tePiece.Text != "")
             {
+                int piece;
+                if (_selectShelf == null || !int.TryParse(tePiece.Text, out piece))
+                {
+                    MessageBox.Show(_selectShelf == null ? "Raf Seçiniz." : "Adet Hatalı.");
+                    tePiece.Text = string.Empty;
+                    return;
+                }
                 using (var svcHelper = new WebServiceHelper())
                 {
-                    var result = svcHelper.GetWebService().CheckStockWithWarehouseId(StaticVariables.LoginUserId, _selectWarehouse.Id, _selectProduct.Id, _selectProduct.BarcodeId, _selectShelf.Id, Convert.ToInt32(tePiece.Text));
+                    var result = svcHelper.GetWebService().CheckStockWithWarehouseId(StaticVariables.LoginUserId, _selectWarehouse.Id, _selectProduct.Id, _selectProduct.BarcodeId, _selectShelf.Id, piece);
                     if (result.Success)
                     {
 
@@ -102,9 +115,15 @@ namespace Meltara.Mobile.UI.WarehouseBetweenTransfer
         {
             if (e.KeyCode == Keys.Enter && teTargetShelfBarcode.Text != "")
             {
+                int piece;
+                if (_selectShelf == null || _selectTargetWarehouse == null || !int.TryParse(tePiece.Text, out piece))
+                {
+                    MessageBox.Show(_selectShelf == null ? "Raf Seçiniz." : _selectTargetWarehouse == null ? "Hedef Depo Seçiniz." : "Adet Hatalı.");
+                    return;
+                }
                 using (var svcHelper = new WebServiceHelper())
                 {
-                    var result = svcHelper.GetWebService().CompleteWarehouseBetweenTransfer(StaticVariables.LoginUserId, _selectWarehouse.Id, _selectTargetWarehouse.Id, _selectProduct.Id, _selectProduct.BarcodeId, _selectShelf.Id, teTargetShelfBarcode.Text, Convert.ToInt32(tePiece.Text));
+                    var result = svcHelper.GetWebService().CompleteWarehouseBetweenTransfer(StaticVariables.LoginUserId, _selectWarehouse.Id, _selectTargetWarehouse.Id, _selectProduct.Id, _selectProduct.BarcodeId, _selectShelf.Id, teTargetShelfBarcode.Text, piece);
                     MessageBox.Show(result.Message);
                     if (result.Success)
                     {

@@ -15,6 +15,9 @@ namespace Meltara.Mobile.UI.Tests
 
             Modal(() => Enter(frm, "teSelect", "1"),
                 Opens<ReadFrm>(read => Assert.Equal("Firma Adı:Ege Gıda", Get<Label>(read, "lblFirmName").Text)));
+            Get<TextBox>(frm, "teSelect").Text = "2";
+            Modal(() => Click(frm, "btnSelectWithRowNumber"),
+                Opens<ReadFrm>(read => Assert.Equal("Firma Adı:Marmara Ticaret", Get<Label>(read, "lblFirmName").Text)));
         }
 
         [Fact]
@@ -48,6 +51,7 @@ namespace Meltara.Mobile.UI.Tests
 
             Enter(frm, "teProductBarcode", "8690000000011");
             Enter(frm, "teShelfBarcode", "A-01-01");
+            Modal(() => Enter(frm, "tePiece", "1,5"), Says("Adet Hatalı."));
             Modal(() => Enter(frm, "tePiece", "11"), Says("Adet aşıldı."));
             Assert.Equal("", Get<TextBox>(frm, "teProductBarcode").Text);
             Assert.Equal("0/10", Rows(frm, "lvCollectionList")[1].Split('|')[0]);

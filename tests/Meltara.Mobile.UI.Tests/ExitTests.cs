@@ -7,11 +7,6 @@ namespace Meltara.Mobile.UI.Tests
 {
     public class ExitTests : ScreenTest
     {
-        public ExitTests()
-        {
-            ExitReadFrm.NumberOfSkip = 0;
-        }
-
         [Fact]
         public void ListOpensLineReaderOrPalletReaderForAKnownPallet()
         {
@@ -52,6 +47,10 @@ namespace Meltara.Mobile.UI.Tests
             var frm = Show(new ExitReadFrm("X1"));
             Modal(() => Enter(frm, "tePiece", "6"), Says("Adet Aşıldı."));
             Assert.Equal("", Get<TextBox>(frm, "tePiece").Text);
+            Modal(() => Enter(frm, "tePiece", "1,5"), Says("Adet Hatalı."));
+            Enter(frm, "teProductBarcode", "8690000000011");
+            Get<TextBox>(frm, "tePiece").Text = "1,5";
+            Modal(() => Enter(frm, "teShelfBarcode", "A-01-01"), Says("Adet Hatalı."));
             Modal(() => Enter(frm, "teProductBarcode", "8690000000028"), Says("Ürün Bulunamadı"));
             Modal(() => Enter(frm, "teShelfBarcode", "A-01-02"), Says("Ürün,Raf Bulunamadı"));
             Modal(() => Enter(frm, "teShelfBarcode", "Z-99"), Says("Ürün,Raf Bulunamadı."));
@@ -60,6 +59,10 @@ namespace Meltara.Mobile.UI.Tests
             Enter(frm, "teProductBarcode", "999");
             Click(frm, "button2");
             Assert.Equal(new[] { "0/1|A-01-02|KH-300" }, Rows(frm, "lvCollectionList"));
+            var reopened = Show(new ExitReadFrm("X1"));
+            Enter(reopened, "teProductBarcode", "999");
+            Click(reopened, "button2");
+            Assert.Equal(new[] { "0/1|A-01-02|KH-300" }, Rows(reopened, "lvCollectionList"));
             Enter(frm, "teProductBarcode", "999");
             Click(frm, "button2");
             Assert.Equal(new[] { "0/4|A-01-02|KH-300" }, Rows(frm, "lvCollectionList"));
@@ -91,6 +94,8 @@ namespace Meltara.Mobile.UI.Tests
             var frm = Show(new PalletExitReadFrm("X1", "PL1", "PLT0001"));
             Enter(frm, "teProductBarcode", "8690000000011");
             Modal(() => Enter(frm, "tePiece", "9"), Says("Adet Aşıldı."));
+            Enter(frm, "teProductBarcode", "8690000000011");
+            Modal(() => Enter(frm, "tePiece", "1,5"), Says("Adet Hatalı."));
             Modal(() => Enter(frm, "teProductBarcode", "0000"), Says("Ürün bu iş emrinde yok."));
 
             Get<CheckBox>(frm, "ceExit").Checked = true;

@@ -17,6 +17,9 @@ namespace Meltara.Mobile.UI.Tests
                 Opens<MainFrm>(main => Assert.Equal("ANTREPO", Get<Label>(main, "lblWarehouseName").Text)));
             Assert.Equal("W2", StaticVariables.WarehouseId);
             Assert.Equal("ANTREPO", StaticVariables.WarehouseName);
+            Get<TextBox>(frm, "teSelect").Text = "1";
+            Modal(() => Click(frm, "btnEnter"), Opens<MainFrm>());
+            Assert.Equal("MERKEZ", StaticVariables.WarehouseName);
         }
 
         [Fact]
@@ -56,14 +59,18 @@ namespace Meltara.Mobile.UI.Tests
             var warehouses = Show(new WarehouseSelectFrm());
             Modal(() => Enter(warehouses, "teSelect", "9"));
             Assert.Equal("9", Get<TextBox>(warehouses, "teSelect").Text);
+            Modal(() => Enter(warehouses, "teSelect", "1,5"));
+            Assert.Equal("1,5", Get<TextBox>(warehouses, "teSelect").Text);
 
             var entries = Show(new Entry.ListFrm());
             Modal(() => Enter(entries, "teSelect", "9"), Says("Kayıt Bulunamadı"));
             Assert.Equal("", Get<TextBox>(entries, "teSelect").Text);
+            Modal(() => Enter(entries, "teSelect", "1,5"), Says("Kayıt Bulunamadı"));
 
             var exits = Show(new Exit.ExitListFrm());
             Modal(() => Enter(exits, "teSelect", "9"), Says("Kayıt Bulunamadı"));
             Assert.Equal("", Get<TextBox>(exits, "teSelect").Text);
+            Modal(() => Enter(exits, "teSelect", "1,5"), Says("Kayıt Bulunamadı"));
 
             Get<TextBox>(exits, "tePalletBarcode").Text = "PLT9999";
             Modal(() => Enter(exits, "teSelect", "1"), Says("Palet bulunamadı."));

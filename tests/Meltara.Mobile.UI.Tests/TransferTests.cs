@@ -41,10 +41,14 @@ namespace Meltara.Mobile.UI.Tests
         public void TransfersRefuseShortStockAndKeepEntriesForANewTarget()
         {
             var frm = Show(new Transfer.TransferFrm());
+            Modal(() => Enter(frm, "teShelfBarcode", "A-01-01"), Says("Ürün Seçiniz."));
             Enter(frm, "teProductBarcode", "8690000000011");
+            Modal(() => Enter(frm, "tePiece", "5"), Says("Raf Seçiniz."));
             Enter(frm, "teShelfBarcode", "A-01-01");
+            Modal(() => Enter(frm, "tePiece", "1,5"), Says("Adet Hatalı."));
             Modal(() => Enter(frm, "tePiece", "51"), Says("Rafta yeterli stok yok."));
             Assert.Equal("", Get<TextBox>(frm, "tePiece").Text);
+            Modal(() => Enter(frm, "teTargetShelfBarcode", "B-01-01"), Says("Adet Hatalı."));
             Enter(frm, "tePiece", "5");
             Modal(() => Enter(frm, "teTargetShelfBarcode", "Z-99"), Says("Hedef raf bulunamadı."));
             Assert.Equal("5", Get<TextBox>(frm, "tePiece").Text);
@@ -52,10 +56,15 @@ namespace Meltara.Mobile.UI.Tests
 
             var between = Show(new WarehouseBetweenTransfer.TransferFrm());
             Enter(between, "teProductBarcode", "8690000000011");
+            Modal(() => Enter(between, "teShelfBarcode", "A-01-01"), Says("Depo Seçiniz."));
             Enter(between, "teWarehouse", "MERKEZ");
             Enter(between, "teShelfBarcode", "A-01-01");
+            Modal(() => Enter(between, "tePiece", "1,5"), Says("Adet Hatalı."));
             Modal(() => Enter(between, "tePiece", "46"), Says("Rafta yeterli stok yok."));
             Assert.Equal("", Get<TextBox>(between, "tePiece").Text);
+            Modal(() => Enter(between, "teTargetShelfBarcode", "C-01-02"), Says("Hedef Depo Seçiniz."));
+            Enter(between, "teTargetWarehouse", "ANTREPO");
+            Modal(() => Enter(between, "teTargetShelfBarcode", "C-01-02"), Says("Adet Hatalı."));
             Enter(between, "tePiece", "5");
             Enter(between, "teTargetWarehouse", "ANTREPO");
             Modal(() => Enter(between, "teTargetShelfBarcode", "A-01-02"), Says("Hedef raf bulunamadı."));
