@@ -430,14 +430,10 @@ namespace Meltara.Mobile.UI.Exit
         private void tePiece_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode != Keys.Enter || string.IsNullOrEmpty(tePiece.Text)) return;
-            // The quantity may equal DifferencePiece but not exceed it.
             int piece;
-            if (!int.TryParse(tePiece.Text, out piece))
-            {
-                tePiece.Text = string.Empty;
-                MessageBox.Show("Adet Hatalı.");
-            }
-            else if (this._selectedWarehouseWorkOrder.CollectionList[0].DifferencePiece < piece)
+            if (!TryGetPiece(out piece)) return;
+            // The quantity may equal DifferencePiece but not exceed it.
+            if (this._selectedWarehouseWorkOrder.CollectionList[0].DifferencePiece < piece)
             {
                 tePiece.Text = string.Empty;
                 MessageBox.Show("Adet Aşıldı.");
@@ -455,16 +451,21 @@ namespace Meltara.Mobile.UI.Exit
             if (e.KeyChar == ',' && (sender as TextBox).Text.IndexOf(',') > -1)
                 e.Handled = true;
         }
+        /// <summary>
+        /// The comma gets through the key filter, but only a whole number is booked: any other
+        /// text is refused and cleared.
+        /// </summary>
+        private bool TryGetPiece(out int piece)
+        {
+            if (int.TryParse(tePiece.Text, out piece)) return true;
+            tePiece.Text = string.Empty;
+            MessageBox.Show("Adet Hatalı.");
+            return false;
+        }
         private void Read()
         {
-            // The shelf scan books the quantity box, which must hold a whole number.
             int piece;
-            if (!int.TryParse(tePiece.Text, out piece))
-            {
-                tePiece.Text = string.Empty;
-                MessageBox.Show("Adet Hatalı.");
-                return;
-            }
+            if (!TryGetPiece(out piece)) return;
             Cursor.Current = Cursors.WaitCursor;
             using (WebServiceHelper webServiceHelper = new WebServiceHelper())
             {
@@ -487,14 +488,8 @@ namespace Meltara.Mobile.UI.Exit
         }
         private void Remove()
         {
-            // The shelf scan books the quantity box, which must hold a whole number.
             int piece;
-            if (!int.TryParse(tePiece.Text, out piece))
-            {
-                tePiece.Text = string.Empty;
-                MessageBox.Show("Adet Hatalı.");
-                return;
-            }
+            if (!TryGetPiece(out piece)) return;
             Cursor.Current = Cursors.WaitCursor;
             using (WebServiceHelper webServiceHelper = new WebServiceHelper())
             {

@@ -94,7 +94,6 @@ namespace Meltara.Mobile.UI.Tests
             var frm = Show(new PalletExitReadFrm("X1", "PL1", "PLT0001"));
             Enter(frm, "teProductBarcode", "8690000000011");
             Modal(() => Enter(frm, "tePiece", "9"), Says("Adet Aşıldı."));
-            Enter(frm, "teProductBarcode", "8690000000011");
             Modal(() => Enter(frm, "tePiece", "1,5"), Says("Adet Hatalı."));
             Modal(() => Enter(frm, "teProductBarcode", "0000"), Says("Ürün bu iş emrinde yok."));
 
