@@ -336,7 +336,7 @@ namespace Meltara.Mobile.UI.Exit
             }
             lvCollectionList.Items.Clear();
 
-            foreach (var product in _selectedWarehouseWorkOrder.CollectionList.ToList())
+            foreach (var product in _selectedWarehouseWorkOrder.CollectionList)
             {
                 ListViewItem li = new ListViewItem(new string[] { product.PieceStatus, product.ShelfAddress, product.ProductCode });
                 li.Tag = product.Id;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Meltara.Mobile.UI;
 
 namespace Meltara.Mobile.UI.Exit
 {
