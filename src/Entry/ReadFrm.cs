@@ -100,14 +100,7 @@ namespace Meltara.Mobile.UI.Entry
                     {
                         // The beep plays before the message box so the error is heard as well as
                         // seen.
-                        using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
-                        {
-                            var f = new System.Media.SoundPlayer(ms);
-                            // Play reads the stream on its own thread, after it is closed; Load
-                            // reads it now.
-                            f.Load();
-                            f.Play();
-                        }
+                        Beep();
                         teProductBarcode.Text = string.Empty;
                         MessageBox.Show(sonuc.Message);
                     }
@@ -132,12 +125,7 @@ namespace Meltara.Mobile.UI.Entry
                     else
                     {
                         teShelfBarcode.Text = string.Empty;
-                        using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
-                        {
-                            var f = new System.Media.SoundPlayer(ms);
-                            f.Load();
-                            f.Play();
-                        }
+                        Beep();
                         MessageBox.Show("Ürün,Raf Bulunamadı.");
                     }
                 }
@@ -153,12 +141,7 @@ namespace Meltara.Mobile.UI.Entry
                 if (!int.TryParse(tePiece.Text, out piece))
                 {
                     tePiece.Text = string.Empty;
-                    using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
-                    {
-                        var f = new System.Media.SoundPlayer(ms);
-                        f.Load();
-                        f.Play();
-                    }
+                    Beep();
                     MessageBox.Show("Adet Hatalı.");
                     return;
                 }
@@ -202,12 +185,7 @@ namespace Meltara.Mobile.UI.Entry
                 {
                     tePiece.Text = string.Empty;
 
-                    using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
-                    {
-                        var f = new System.Media.SoundPlayer(ms);
-                        f.Load();
-                        f.Play();
-                    }
+                    Beep();
                     MessageBox.Show(_warehouseWorkOrder.Message);
                     Cursor.Current = Cursors.Default;
                     return;
@@ -229,12 +207,7 @@ namespace Meltara.Mobile.UI.Entry
 
                 if (!_warehouseWorkOrder.Success)
                 {
-                    using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
-                    {
-                        var f = new System.Media.SoundPlayer(ms);
-                        f.Load();
-                        f.Play();
-                    }
+                    Beep();
                     MessageBox.Show(_warehouseWorkOrder.Message);
                     return;
                 }
@@ -255,6 +228,20 @@ namespace Meltara.Mobile.UI.Entry
             lblCountry.Text = "Menşei";
             lblWeight.Text = "Kg";
             teProductBarcode.Focus();
+        }
+
+        /// <summary>
+        /// Plays the error beep. Play reads the stream on its own thread, after it is closed; Load
+        /// reads it now.
+        /// </summary>
+        private static void Beep()
+        {
+            using (var ms = new System.IO.MemoryStream(Properties.Resources.beep))
+            {
+                var f = new System.Media.SoundPlayer(ms);
+                f.Load();
+                f.Play();
+            }
         }
 
         private void ReadFrm_Activated(object sender, EventArgs e)

@@ -66,7 +66,6 @@ namespace Meltara.Mobile.UI.Tests
             Enter(between, "teTargetWarehouse", "ANTREPO");
             Modal(() => Enter(between, "teTargetShelfBarcode", "C-01-02"), Says("Adet Hatalı."));
             Enter(between, "tePiece", "5");
-            Enter(between, "teTargetWarehouse", "ANTREPO");
             Modal(() => Enter(between, "teTargetShelfBarcode", "A-01-02"), Says("Hedef raf bulunamadı."));
             Assert.Equal("MERKEZ", Get<TextBox>(between, "teWarehouse").Text);
             Modal(() => Enter(between, "teTargetShelfBarcode", "C-01-02"), Says(Done));
